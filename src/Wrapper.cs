@@ -1,0 +1,7 @@
+namespace Evvavo.Types
+{
+    public abstract class Wrapper
+    {
+        protected Wrapper(UnityEngine.GameObject gameObject) { }
+    }
+}
